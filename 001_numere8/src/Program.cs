@@ -9,14 +9,14 @@ namespace numere8
         {
             StreamReader f = new StreamReader(@"numere8.in");
             // Slot n is set once n appears in the input, so 10000 slots cover 0 to 9999.
-            bool[] chars = new bool[10000];
+            bool[] seen = new bool[10000];
             while (f.EndOfStream==false)
             {
                 string[] line = f.ReadLine().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0; i < line.Length; i++)
                 {
                     int n = int.Parse(line[i]);
-                    if (n <= 9999) chars[n] = true;
+                    if (n <= 9999) seen[n] = true;
                 }
                
             }
@@ -26,7 +26,7 @@ namespace numere8
             // space.
             for (int j = 9999; j >= 0; j--)
 
-                if (chars[j] == false)
+                if (seen[j] == false)
                     g.Write(j+" ");
 
 
