@@ -36,7 +36,7 @@ namespace Count5
             long ans = 0;
             
             for (j = 0; j <= 81; j++)
-                ans += (long) countBySum[j] * (long) (countBySum[j] - 1) / 2;
+                ans += (long) countBySum[j] * (countBySum[j] - 1) / 2;
             Console.WriteLine(ans);
             Console.ReadKey();
         }
